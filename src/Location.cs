@@ -37,8 +37,7 @@ namespace IxneVio
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
-        public int
-      LocID
+        public int LocID
         {
             get
             {
