@@ -18,7 +18,7 @@ namespace IxneVio
         /// Create a new Location object.
         /// </summary>
         /// <param name="locID">Initial value of the LocID property.</param>
-        public static Location CreateLocation(global::System.Int32 locID)
+        public static Location CreateLocation(int locID)
         {
             // Only the key is set here. Every other property starts as null, which the model
             // allows because all of them are marked nullable.
