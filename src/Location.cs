@@ -22,9 +22,9 @@ namespace IxneVio
         {
             // Only the key is set here. Every other property starts as null, which the model
             // allows because all of them are marked nullable.
-            Location Location = new Location();
-            Location.LocID = locID;
-            return Location;
+            Location location = new Location();
+            location.LocID = locID;
+            return location;
         }
 
         #endregion
